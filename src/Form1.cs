@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics.CodeAnalysis;
 using System.IO.Ports;
@@ -9,6 +11,123 @@ namespace _PcSoftWare
 {
     public partial class Form1 : Form
     {
+        // 操作命令队列
+        private List<OperationCommand645> OperationCommandList645 = new List<OperationCommand645>();
+        private List<OperationCommandModbus> OperationCommandListModbus = new List<OperationCommandModbus>();
+        // 当前发送的命令序号
+        private int OperationIndex = 0;
+        // 费率参数设置页：应答填入表格
+        private bool IsTariff = false;
+        // 超时计时
+        private bool timeEnable = false;
+        private int timeCount = 0;
+        private SerialPort sPort = new SerialPort();
+
+        public Form1()
+        {
+            InitializeComponent();
+            linkTimer.Interval = 100;
+            linkTimer.Tick += new EventHandler(linkTimer_Tick);
+            linkTimer.Start();
+        }
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            this.cmb_Lnaguage.SelectedIndex = 0;
+            this.cmb_xieyi.SelectedIndex = 0;
+            RefreshPortList();
+            this.baudrate_cmb.Text = "9600";
+            this.databits_cmb.SelectedItem = "8";
+            this.stopbits_cmb.SelectedIndex = 0;
+            this.cmb_w_buadrate.SelectedIndex = 0;
+            this.cmb_w_stopbit.SelectedIndex = 0;
+            this.dgv_w_WorkingDayRateTable.Rows.Add(8);
+            this.dgv_w_WeekendRateTable.Rows.Add(8);
+            this.dgv_w_HolidayRateTable.Rows.Add(8);
+            this.dgv_w_holidayTable.Rows.Add(100);
+            this.dtp_w_datetime.Value = DateTime.Now;
+            EnableSending(false);
+        }
+
+        private void cmb_Lnaguage_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            IniLanguage();
+        }
+
+        private void cmb_xieyi_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // 只有一种协议读取的项
+            Control[] only645 = { chk_r_operationStatusWord1, chk_r_operationStatusWord2, chk_r_operationStatusWord3, chk_r_operationStatusWord4, chk_r_operationStatusWord5, chk_r_operationStatusWord6, chk_r_operationStatusWord7, cmb_Password, txt_Password };
+            Control[] onlyModbus = { chk_r_ModbusID, chk_r_FirmwareCheck, chk_r_internalVersion, chk_r_broadcast, chk_r_pulseTerminal, chk_r_temp,
+                chk_r_positiveTotalReactivePower, chk_r_T1positiveTotalReactivePower, chk_r_T2positiveTotalReactivePower, chk_r_T3positiveTotalReactivePower, chk_r_T4positiveTotalReactivePower,
+                chk_r_reverseTotalReactivePower, chk_r_T1reverseTotalReactivePower, chk_r_T2reverseTotalReactivePower, chk_r_T3reverseTotalReactivePower, chk_r_T4reverseTotalReactivePower,
+                chk_w_ModbusID, txt_w_ModbusID, gpb_w_broadcast, chk_w_pulseTerminal, cmb_w_pulseTerminal1, cmb_w_pulseTerminal2, chk_w_temp, txt_w_temp, chk_w_rtc, txt_w_rtc,
+                chk_w_setValue, txt_w_setValue, chk_w_LED, cmb_w_LED, chk_w_initialize };
+            foreach (Control control in only645)
+            {
+                control.Enabled = this.cmb_xieyi.SelectedIndex == 0;
+            }
+            foreach (Control control in onlyModbus)
+            {
+                control.Enabled = this.cmb_xieyi.SelectedIndex == 1;
+            }
+        }
+
+        private void rSel_chk_CheckedChanged(object sender, EventArgs e)
+        {
+            // 全选：勾选全部；反选：逐项取反
+            foreach (Control control in this.tp_read.Controls)
+            {
+                CheckBox item = control as CheckBox;
+                if (item != null && item != this.rSel_chk)
+                {
+                    item.Checked = this.rSel_chk.Checked || !item.Checked;
+                }
+            }
+            this.rSel_chk.Text = S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, this.rSel_chk.Checked ? "反选" : "全选", this.cmb_Lnaguage.SelectedIndex);
+        }
+
+        private void tab_operation_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            IsTariff = this.tab_operation.SelectedTab == this.tp_tariff;
+        }
+
+        private void chk_w_datetime_useSystime_CheckedChanged(object sender, EventArgs e)
+        {
+            this.dtp_w_datetime.Enabled = !this.chk_w_datetime_useSystime.Checked;
+            if (this.chk_w_datetime_useSystime.Checked)
+            {
+                this.dtp_w_datetime.Value = DateTime.Now;
+            }
+        }
+
+        private void clearData_btn_Click(object sender, EventArgs e)
+        {
+            this.result_rtx.Clear();
+            this.message_rtx.Clear();
+            this.step_prg.Value = 0;
+        }
+
+        private void serialPortRefresh_llb_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            RefreshPortList();
+        }
+
+        private void RefreshPortList()
+        {
+            this.serialPort_cmb.Items.Clear();
+            this.serialPort_cmb.Items.AddRange(SerialPort.GetPortNames());
+            if (this.serialPort_cmb.Items.Count > 0)
+            {
+                this.serialPort_cmb.SelectedIndex = 0;
+            }
+        }
+
+        private void iAddrClear_lbl_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            this.txt_address.Clear();
+        }
+
         /// <summary>
         /// 设置语言
         /// </summary>
