@@ -26,7 +26,9 @@ namespace _PcSoftWare
         public Form1()
         {
             InitializeComponent();
-            linkTimer.Interval = 100;
+            this.components = new System.ComponentModel.Container();
+            linkTimer = new Timer(this.components);
+            linkTimer.Interval = 50;
             linkTimer.Tick += new EventHandler(linkTimer_Tick);
             linkTimer.Start();
         }
