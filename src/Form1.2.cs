@@ -67,7 +67,7 @@ namespace _PcSoftWare
                         // 计算和校验数据
                         if (tools.GetSum(rcvBuffer.Take(rcvLen - 2).ToList()) != rcvBuffer[rcvLen - 2])
                         {
-                            result_rtx.AppendText(S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "接收到数据错误，请重试！", cmb_Lnaguage.SelectedIndex) + "\r");
+                            result_rtx.AppendText(S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "接收到数据错误，请重试！", cmb_Lnaguage.SelectedIndex) + "\r\n");
                             OperationCommandList645.Clear();
                             OperationIndex = 0;
                             this.send_btn.Enabled = true;
@@ -87,7 +87,7 @@ namespace _PcSoftWare
                                 // 56 78 90 12 gives "123456789012".
                                 if (OperationCommandList645[OperationIndex].name == "序列号")                                        //序列号 402
                                 {
-                                    result_rtx.AppendText(String.Format("{0}:{1}\r", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex),
+                                    result_rtx.AppendText(String.Format("{0}:{1}\r\n", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex),
                                       tools.ByteMinus0x33(rcvBuffer[19]).ToString("X2") +
                                       tools.ByteMinus0x33(rcvBuffer[18]).ToString("X2") +
                                       tools.ByteMinus0x33(rcvBuffer[17]).ToString("X2") +
@@ -126,7 +126,7 @@ namespace _PcSoftWare
                                     // shown as V1.2. Any non-digit character throws, and the catch
                                     // block then ends the batch.
                                     byte[] rcvByt = rcvByte.ToArray().Reverse().ToArray();
-                                    result_rtx.AppendText(String.Format("{0}:V{1}\r", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex),
+                                    result_rtx.AppendText(String.Format("{0}:V{1}\r\n", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex),
                                         Convert.ToInt32(Encoding.ASCII.GetString(rcvByt)) / 10d));
                                 }
                                 else if (OperationCommandList645[OperationIndex].name == "硬件版本号")                   //硬件版本号 402
@@ -144,7 +144,7 @@ namespace _PcSoftWare
                                         rcvByte.Add(tools.ByteMinus0x33(rcvBuffer[i]));
                                     }
                                     byte[] rcvByt = rcvByte.ToArray().Reverse().ToArray();
-                                    result_rtx.AppendText(String.Format("{0}:{1}\r", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), Encoding.ASCII.GetString(rcvByt)));
+                                    result_rtx.AppendText(String.Format("{0}:{1}\r\n", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), Encoding.ASCII.GetString(rcvByt)));
                                 }
 
                                 else if (OperationCommandList645[OperationIndex].name == "日期")                                //日期 402_04000101
@@ -152,12 +152,12 @@ namespace _PcSoftWare
                                     // The date bytes are BCD, lowest first: index 15 is day, 16 is
                                     // month, 17 is year. The decoded year 0x24 prints as "2024"
                                     // through the fixed "20" prefix.
-                                    result_rtx.AppendText(String.Format("{0}:20{1}-{2}-{3}\r", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), tools.ByteMinus0x33(rcvBuffer[17]).ToString("X2"), tools.ByteMinus0x33(rcvBuffer[16]).ToString("X2"), tools.ByteMinus0x33(rcvBuffer[15]).ToString("X2")));
+                                    result_rtx.AppendText(String.Format("{0}:20{1}-{2}-{3}\r\n", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), tools.ByteMinus0x33(rcvBuffer[17]).ToString("X2"), tools.ByteMinus0x33(rcvBuffer[16]).ToString("X2"), tools.ByteMinus0x33(rcvBuffer[15]).ToString("X2")));
                                 }
                                 else if (OperationCommandList645[OperationIndex].name == "时间")                                //时间 402_04000102
                                 {
                                     // This prints hour:minute:second from BCD bytes 16, 15 and 14.
-                                    result_rtx.AppendText(String.Format("{0}:{1}:{2}:{3}\r", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), tools.ByteMinus0x33(rcvBuffer[16]).ToString("X2"), tools.ByteMinus0x33(rcvBuffer[15]).ToString("X2"), tools.ByteMinus0x33(rcvBuffer[14]).ToString("X2")));
+                                    result_rtx.AppendText(String.Format("{0}:{1}:{2}:{3}\r\n", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), tools.ByteMinus0x33(rcvBuffer[16]).ToString("X2"), tools.ByteMinus0x33(rcvBuffer[15]).ToString("X2"), tools.ByteMinus0x33(rcvBuffer[14]).ToString("X2")));
                                 }
                                 else if (OperationCommandList645[OperationIndex].name == "轮显时间")                                //轮显间隔时间 402_040002ff
                                 {
@@ -165,7 +165,7 @@ namespace _PcSoftWare
                                     // example, 0x15 becomes "15" and then 15. A nibble above 9
                                     // throws FormatException, which the catch block handles by
                                     // ending the batch.
-                                    result_rtx.AppendText(String.Format("{0}:{1} {2}\r", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), Convert.ToInt32(tools.ByteMinus0x33(rcvBuffer[14]).ToString("X2"), 10), OperationCommandList645[OperationIndex].unit));
+                                    result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), Convert.ToInt32(tools.ByteMinus0x33(rcvBuffer[14]).ToString("X2"), 10), OperationCommandList645[OperationIndex].unit));
                                 }
                                 else if (OperationCommandList645[OperationIndex].name == "485波特率")                                //485波特率 402_04800f01
                                 {
@@ -209,7 +209,7 @@ namespace _PcSoftWare
                                     {
                                         dataTemp = "115200";
                                     }
-                                    result_rtx.AppendText(String.Format("{0}:{1}\r", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), dataTemp));
+                                    result_rtx.AppendText(String.Format("{0}:{1}\r\n", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), dataTemp));
                                 }
                                 else if (OperationCommandList645[OperationIndex].name == "485校验位")                                //485校验位 402_04800f02
                                 {
@@ -217,36 +217,36 @@ namespace _PcSoftWare
                                     // The decoded byte is used directly as an index. 0 means none,
                                     // 1 odd and 2 even. Any value above 2 throws and ends the
                                     // batch.
-                                    result_rtx.AppendText(String.Format("{0}:{1}\r", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), tempTexts[tools.ByteMinus0x33(rcvBuffer[14])]));
+                                    result_rtx.AppendText(String.Format("{0}:{1}\r\n", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), tempTexts[tools.ByteMinus0x33(rcvBuffer[14])]));
                                 }
                                 else if (OperationCommandList645[OperationIndex].name == "485停止位")                                //485停止位 402_04800f03
                                 {
                                     string[] tempTexts = new string[] { S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "无", cmb_Lnaguage.SelectedIndex), "1", "2" };
                                     // The index is the decoded byte, from 0 to 2. A larger value
                                     // throws and ends the batch.
-                                    result_rtx.AppendText(String.Format("{0}:{1}\r", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), tempTexts[tools.ByteMinus0x33(rcvBuffer[14])]));
+                                    result_rtx.AppendText(String.Format("{0}:{1}\r\n", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), tempTexts[tools.ByteMinus0x33(rcvBuffer[14])]));
                                 }
                                 else if (OperationCommandList645[OperationIndex].name == "组合代码")                                //组合代码 402_04800601
                                 {
                                     string[] tempTexts = new string[] { S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "无", cmb_Lnaguage.SelectedIndex), S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "总=正向", cmb_Lnaguage.SelectedIndex), S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "总=反向", cmb_Lnaguage.SelectedIndex), S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "总=正+反", cmb_Lnaguage.SelectedIndex), S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "总=正-反", cmb_Lnaguage.SelectedIndex) };
                                     // Codes 0 to 4 index this array. Any other code throws and
                                     // ends the batch.
-                                    result_rtx.AppendText(String.Format("{0}:{1}\r", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), tempTexts[tools.ByteMinus0x33(rcvBuffer[14])]));
+                                    result_rtx.AppendText(String.Format("{0}:{1}\r\n", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), tempTexts[tools.ByteMinus0x33(rcvBuffer[14])]));
                                 }
                                 else if (OperationCommandList645[OperationIndex].name == "需量模式")                                //需量模式 402_04800f00
                                 {
                                     string[] tempTexts = new string[] { S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "区间", cmb_Lnaguage.SelectedIndex), S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "滑差", cmb_Lnaguage.SelectedIndex) };
                                     // Only 0 and 1 are valid here. Any other value throws and ends
                                     // the batch.
-                                    result_rtx.AppendText(String.Format("{0}:{1}\r", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), tempTexts[tools.ByteMinus0x33(rcvBuffer[14])]));
+                                    result_rtx.AppendText(String.Format("{0}:{1}\r\n", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), tempTexts[tools.ByteMinus0x33(rcvBuffer[14])]));
                                 }
                                 else if (OperationCommandList645[OperationIndex].name == "需量周期")                                //需量周期 4000070102
                                 {
-                                    result_rtx.AppendText(String.Format("{0}:{1} {2}\r", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), Convert.ToInt32(tools.ByteMinus0x33(rcvBuffer[14]).ToString("X2"), 10), OperationCommandList645[OperationIndex].unit));
+                                    result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), Convert.ToInt32(tools.ByteMinus0x33(rcvBuffer[14]).ToString("X2"), 10), OperationCommandList645[OperationIndex].unit));
                                 }
                                 else if (OperationCommandList645[OperationIndex].name == "自动轮显内容")
                                 {
-                                    string text = "\r- - - - - -\r";
+                                    string text = "\r\n- - - - - -\r\n";
                                     // Four decoded bytes form a 32-bit display mask with data1 as
                                     // the lowest byte. Bit n of a byte is tested as byte % 2^(n+1)
                                     // / 2^n. For example, 0x05 sets bit 0 and bit 2.
@@ -258,146 +258,146 @@ namespace _PcSoftWare
                                     // of data4 are not checked.
                                     if (data1 % 2 == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "总有功电量", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "总有功电量", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data1 % 4 / 2) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "正向有功电量", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "正向有功电量", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data1 % 8 / 4) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "反向有功电量", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "反向有功电量", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data1 % 16 / 8) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "总无功电量", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "总无功电量", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data1 % 32 / 16) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "T1有功总电量", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "T1有功总电量", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data1 % 64 / 32) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "T1无功总电量", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "T1无功总电量", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data1 % 128 / 64) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "T2有功总电量", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "T2有功总电量", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data1 / 128) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "T2无功总电量", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "T2无功总电量", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data2 % 2) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "T3有功总电量", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "T3有功总电量", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data2 % 4 / 2) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "T3无功总电量", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "T3无功总电量", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data2 % 8 / 4) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "T4有功总电量", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "T4有功总电量", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data2 % 16 / 8) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "T4无功总电量", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "T4无功总电量", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data2 % 32 / 16) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "可清有功电量", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "可清有功电量", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data2 % 64 / 32) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "可清无功电量", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "可清无功电量", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data2 % 128 / 64) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "电压", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "电压", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data2 / 128) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "电流", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "电流", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data3 % 2) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "有功功率", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "有功功率", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data3 % 4 / 2) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "无功功率", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "无功功率", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data3 % 8 / 4) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "视在功率", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "视在功率", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data3 % 16 / 8) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "功率因数", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "功率因数", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data3 % 32 / 16) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "频率", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "频率", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data3 % 64 / 32) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "正向有功需量", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "正向有功需量", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data3 % 128 / 64) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "正向有功最大需量", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "正向有功最大需量", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data3 / 128) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "反向有功需量", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "反向有功需量", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data4 % 2) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "反向有功最大需量", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "反向有功最大需量", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data4 % 4 / 2) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "正向无功需量", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "正向无功需量", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data4 % 8 / 4) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "正向无功最大需量", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "正向无功最大需量", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data4 % 16 / 8) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "反向无功需量", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "反向无功需量", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data4 % 32 / 16) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "反向无功最大需量", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "反向无功最大需量", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     text += "- - - - - -";
-                                    result_rtx.AppendText(String.Format("{0}:{1}\r", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), text));
+                                    result_rtx.AppendText(String.Format("{0}:{1}\r\n", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), text));
                                 }
                                 else if (OperationCommandList645[OperationIndex].name == "LCD按键显示设置密码")                                //cmdmima 04000002
                                 {
                                     // The password is two BCD bytes printed high byte first. For
                                     // example, decoded bytes 0x34, 0x12 print "1234".
-                                    result_rtx.AppendText(String.Format("{0}:{1}\r", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), tools.ByteMinus0x33(rcvBuffer[15]).ToString("X2") + tools.ByteMinus0x33(rcvBuffer[14]).ToString("X2")));
+                                    result_rtx.AppendText(String.Format("{0}:{1}\r\n", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), tools.ByteMinus0x33(rcvBuffer[15]).ToString("X2") + tools.ByteMinus0x33(rcvBuffer[14]).ToString("X2")));
                                 }
                                 else if (OperationCommandList645[OperationIndex].name == "SO输出")                                //SO输出 04000104
                                 {
                                     // This is a two-byte BCD value, read high byte first and
                                     // parsed in base 10. For example, 0x00 0x10 gives 10.
-                                    result_rtx.AppendText(String.Format("{0}:{1} {2}\r", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), Convert.ToInt32(tools.ByteMinus0x33(rcvBuffer[15]).ToString("X2") + tools.ByteMinus0x33(rcvBuffer[14]).ToString("X2"), 10), OperationCommandList645[OperationIndex].unit));
+                                    result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), Convert.ToInt32(tools.ByteMinus0x33(rcvBuffer[15]).ToString("X2") + tools.ByteMinus0x33(rcvBuffer[14]).ToString("X2"), 10), OperationCommandList645[OperationIndex].unit));
                                 }
                                 else if (OperationCommandList645[OperationIndex].name == "电表运行时间")                                //电表运行时间 402_07010101
                                 {
                                     // This is a four-byte BCD count, highest byte at index 17. For
                                     // example, 00 01 23 45 gives 12345.
-                                    result_rtx.AppendText(String.Format("{0}:{1}\r", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), Convert.ToInt32(tools.ByteMinus0x33(rcvBuffer[17]).ToString("X2") + tools.ByteMinus0x33(rcvBuffer[16]).ToString("X2") + tools.ByteMinus0x33(rcvBuffer[15]).ToString("X2") + tools.ByteMinus0x33(rcvBuffer[14]).ToString("X2"), 10)));
+                                    result_rtx.AppendText(String.Format("{0}:{1}\r\n", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), Convert.ToInt32(tools.ByteMinus0x33(rcvBuffer[17]).ToString("X2") + tools.ByteMinus0x33(rcvBuffer[16]).ToString("X2") + tools.ByteMinus0x33(rcvBuffer[15]).ToString("X2") + tools.ByteMinus0x33(rcvBuffer[14]).ToString("X2"), 10)));
                                 }
                                 else if (OperationCommandList645[OperationIndex].name == "设定计时电流值")                                //设定计时电流值 404_04800013
                                 {
                                     // This uses the same four-byte BCD layout as the run time,
                                     // with the unit taken from the command entry.
-                                    result_rtx.AppendText(String.Format("{0}:{1} {2}\r", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex),
+                                    result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex),
                                         Convert.ToInt32(tools.ByteMinus0x33(rcvBuffer[17]).ToString("X2") +
                                         tools.ByteMinus0x33(rcvBuffer[16]).ToString("X2") +
                                         tools.ByteMinus0x33(rcvBuffer[15]).ToString("X2") +
@@ -405,117 +405,117 @@ namespace _PcSoftWare
                                 }
                                 else if (OperationCommandList645[OperationIndex].name == "电表运行状态字1")                //电表运行状态字1 404_04000201
                                 {
-                                    string text = "\r- - - - - -\r";
+                                    string text = "\r\n- - - - - -\r\n";
                                     // Only one byte of the status word is decoded. Bit 0 and bits
                                     // 6-7 are ignored.
                                     byte data = tools.ByteMinus0x33(rcvBuffer[14]);
                                     // bit1、2：功率模式字
                                     if ((byte)(data % 4 / 2) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "需量积算方式:区间", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "需量积算方式:区间", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     else
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "需量积算方式:滑差", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "需量积算方式:滑差", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     // Bit 2 is tested here. A set bit is reported as low voltage.
                                     if ((byte)(data % 8 / 4) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "时钟电池:欠压", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "时钟电池:欠压", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     else
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "时钟电池:正常", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "时钟电池:正常", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data % 16 / 8) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "停电抄表电池:欠压", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "停电抄表电池:欠压", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     else
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "停电抄表电池:正常", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "停电抄表电池:正常", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data % 32 / 16) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "有功功率方向:反向", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "有功功率方向:反向", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     else
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "有功功率方向:正向", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "有功功率方向:正向", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data % 64 / 32) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "无功功率方向:反向", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "无功功率方向:反向", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     else
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "无功功率方向:正向", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "无功功率方向:正向", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     text += "- - - - - -";
-                                    result_rtx.AppendText(String.Format("{0}:{1}\r", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), text));
+                                    result_rtx.AppendText(String.Format("{0}:{1}\r\n", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), text));
                                 }
                                 else if (OperationCommandList645[OperationIndex].name == "电表运行状态字2")                //电表运行状态字2 404_04001201
                                 {
-                                    string text = "\r- - - - - -\r";
+                                    string text = "\r\n- - - - - -\r\n";
                                     // Bits 0-2 and bits 4-6 of the single status byte are read.
                                     // Bits 3 and 7 are not shown.
                                     byte data = tools.ByteMinus0x33(rcvBuffer[14]);
                                     // bit0、1、2：A、B、C对应相线有功功率方向
                                     if ((byte)(data % 2) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "A相有功功率方向:反向", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "A相有功功率方向:反向", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     else
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "A相有功功率方向:正向", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "A相有功功率方向:正向", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data % 4 / 2) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "B相有功功率方向:反向", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "B相有功功率方向:反向", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     else
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "B相有功功率方向:正向", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "B相有功功率方向:正向", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data % 8 / 4) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "C相有功功率方向:反向", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "C相有功功率方向:反向", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     else
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "C相有功功率方向:正向", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "C相有功功率方向:正向", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     // bit4、5、6：A、B、C对应相线无功功率方向
                                     if ((byte)(data % 32 / 16) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "A相无功功率方向:反向", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "A相无功功率方向:反向", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     else
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "A相无功功率方向:正向", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "A相无功功率方向:正向", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data % 64 / 32) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "B相无功功率方向:反向", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "B相无功功率方向:反向", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     else
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "B相无功功率方向:正向", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "B相无功功率方向:正向", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data % 128 / 64) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "C相无功功率方向:反向", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "C相无功功率方向:反向", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     else
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "C相无功功率方向:正向", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "C相无功功率方向:正向", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     text += "- - - - - -";
-                                    result_rtx.AppendText(String.Format("{0}:{1}\r", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), text));
+                                    result_rtx.AppendText(String.Format("{0}:{1}\r\n", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), text));
                                 }
                                 else if (OperationCommandList645[OperationIndex].name == "电表运行状态字3")                //电表运行状态字3 404_04001301
                                 {
-                                    string text = "\r- - - - - -\r";
+                                    string text = "\r\n- - - - - -\r\n";
                                     // data1 holds bits 0-7 and data2 holds bits 8-15 of the status
                                     // word.
                                     byte data1 = tools.ByteMinus0x33(rcvBuffer[14]);
@@ -523,189 +523,189 @@ namespace _PcSoftWare
                                     // bit0
                                     if ((byte)(data1 % 2) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "当前运行时段:第二套", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "当前运行时段:第二套", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     else
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "当前运行时段:第一套", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "当前运行时段:第一套", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     // bit1、2
                                     if ((byte)(data1 % 8 / 2) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "供电方式:辅助电源", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "供电方式:辅助电源", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     else if ((byte)(data1 % 8 / 2) == 2)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "供电方式:电池供电", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "供电方式:电池供电", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     else
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "供电方式:主电源", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "供电方式:主电源", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     // bit3
                                     if ((byte)(data1 % 16 / 8) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "编程允许:许可", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "编程允许:许可", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     else
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "编程允许:禁止", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "编程允许:禁止", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     // bit4
                                     if ((byte)(data1 % 32 / 16) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "继电器状态:断", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "继电器状态:断", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     else
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "继电器状态:通", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "继电器状态:通", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     // bit5
                                     if ((byte)(data1 % 64 / 32) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "当前运行时区:第二套", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "当前运行时区:第二套", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     else
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "当前运行时区:第一套", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "当前运行时区:第一套", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     // bit6
                                     if ((byte)(data1 % 128 / 64) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "继电器命令状态:断", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "继电器命令状态:断", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     else
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "继电器命令状态:通", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "继电器命令状态:通", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     // bit7
                                     if ((byte)(data1 / 128) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "预跳闸报警状态:断", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "预跳闸报警状态:断", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     else
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "预跳闸报警状态:通", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "预跳闸报警状态:通", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     // bit8、9：电能表类型
                                     if ((byte)(data2 % 4) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "电能表类型:电量型预付费表", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "电能表类型:电量型预付费表", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     else if ((byte)(data2 % 4) == 2)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "电能表类型:电费型预付费表", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "电能表类型:电费型预付费表", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     else
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "电能表类型:非预付费表", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "电能表类型:非预付费表", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     // bit10
                                     if ((byte)(data2 % 8 / 4) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "当前运行分时费率:第二套", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "当前运行分时费率:第二套", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     else
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "当前运行分时费率:第一套", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "当前运行分时费率:第一套", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     // bit11
                                     if ((byte)(data2 % 16 / 8) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "当前阶梯:第二套", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "当前阶梯:第二套", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     else
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "当前阶梯:第一套", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "当前阶梯:第一套", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     text += "- - - - - -";
-                                    result_rtx.AppendText(String.Format("{0}:{1}\r", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), text));
+                                    result_rtx.AppendText(String.Format("{0}:{1}\r\n", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), text));
                                 }
                                 else if ((OperationCommandList645[OperationIndex].name == "电表运行状态字4(A相)") ||
                                     (OperationCommandList645[OperationIndex].name == "电表运行状态字5(B相)") ||
                                     (OperationCommandList645[OperationIndex].name == "电表运行状态字6(C相)"))             //电表运行状态字4 6 404_040005xx 404_040006xx 404_040007xx
                                 {
 
-                                    string text = "\r- - - - - -\r";
+                                    string text = "\r\n- - - - - -\r\n";
                                     //bit0-bit7
                                     byte data = tools.ByteMinus0x33(rcvBuffer[14]);
                                     // bit0
                                     if ((byte)(data % 2) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "失压", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "失压", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data % 4 / 2) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "欠压", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "欠压", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data % 8 / 4) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "过压", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "过压", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data % 16 / 8) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "失流", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "失流", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     // bit4
                                     if ((byte)(data % 32 / 16) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "过流", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "过流", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     // bit5
                                     if ((byte)(data % 64 / 32) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "过载", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "过载", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     // bit6
                                     if ((byte)(data % 128 / 64) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "反向", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "反向", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     // bit7
                                     if ((byte)(data / 128) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "断相", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "断相", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     text += "- - - - - -";
-                                    result_rtx.AppendText(String.Format("{0}:{1}\r", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), text));
+                                    result_rtx.AppendText(String.Format("{0}:{1}\r\n", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), text));
                                 }
                                 else if (OperationCommandList645[OperationIndex].name == "电表运行状态字7")                //电表运行状态字7 404_040008ff
                                 {
-                                    string text = "\r- - - - - -\r";
+                                    string text = "\r\n- - - - - -\r\n";
                                     byte data1 = tools.ByteMinus0x33(rcvBuffer[14]);
                                     byte data2 = tools.ByteMinus0x33(rcvBuffer[15]);
                                     // bit0
                                     if ((byte)(data1 % 2) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "电压逆相序", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "电压逆相序", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     // bit1
                                     if ((byte)(data1 % 4 / 2) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "电流逆相序", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "电流逆相序", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     // bit2
                                     if ((byte)(data1 % 8 / 4) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "电压不平衡", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "电压不平衡", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     // bit3
                                     if ((byte)(data1 % 16 / 8) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "电流不平衡", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "电流不平衡", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     // Bit 7 of data1 and bit 0 of data2 are the only bits checked
                                     // above bit 3.
                                     if ((byte)(data1 / 128) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "总功率因数超下限", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "总功率因数超下限", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data2 % 2) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "电流严重不平衡", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "电流严重不平衡", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     text += "- - - - - -";
-                                    result_rtx.AppendText(String.Format("{0}:{1}\r", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), text));
+                                    result_rtx.AppendText(String.Format("{0}:{1}\r\n", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), text));
                                 }
                                 else if ((OperationCommandList645[OperationIndex].name == "时段表1") ||
                                          (OperationCommandList645[OperationIndex].name == "时段表2") ||
@@ -720,35 +720,35 @@ namespace _PcSoftWare
                                     // is stored as tariff, minute, hour from low to high, so entry
                                     // i prints bytes 16+3i, 15+3i, 14+3i. Entry 7 ends at index
                                     // 37.
-                                    string text = "\r- - - - - -\r";
+                                    string text = "\r\n- - - - - -\r\n";
                                     for (int i = 0; i < 8; i++)
                                     {
                                         text += tools.ByteMinus0x33(rcvBuffer[16 + i * 3]).ToString("X2") + S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "时", cmb_Lnaguage.SelectedIndex);
                                         text += tools.ByteMinus0x33(rcvBuffer[15 + i * 3]).ToString("X2") + S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "分", cmb_Lnaguage.SelectedIndex);
-                                        text += "T" + tools.ByteMinus0x33(rcvBuffer[14 + i * 3]).ToString("X2") + "\r";
+                                        text += "T" + tools.ByteMinus0x33(rcvBuffer[14 + i * 3]).ToString("X2") + "\r\n";
                                     }
                                     text += "- - - - - -";
-                                    result_rtx.AppendText(String.Format("{0}:{1}\r", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), text));
+                                    result_rtx.AppendText(String.Format("{0}:{1}\r\n", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), text));
                                 }
                                 else if (OperationCommandList645[OperationIndex].name == "时区表")                //时区表 402_04050000
                                 {
-                                    string text = "\r- - - - - -\r";
+                                    string text = "\r\n- - - - - -\r\n";
                                     // Eight entries of 3 bytes each, printed as month, day, table
                                     // number from bytes 16+3i, 15+3i, 14+3i.
                                     for (int i = 0; i < 8; i++)
                                     {
                                         text += tools.ByteMinus0x33(rcvBuffer[16 + i * 3]).ToString("X2") + S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "月", cmb_Lnaguage.SelectedIndex);
                                         text += tools.ByteMinus0x33(rcvBuffer[15 + i * 3]).ToString("X2") + S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "日", cmb_Lnaguage.SelectedIndex);
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "时段", cmb_Lnaguage.SelectedIndex) + tools.ByteMinus0x33(rcvBuffer[14 + i * 3]).ToString("X2") + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "时段", cmb_Lnaguage.SelectedIndex) + tools.ByteMinus0x33(rcvBuffer[14 + i * 3]).ToString("X2") + "\r\n";
                                     }
                                     text += "- - - - - -";
-                                    result_rtx.AppendText(String.Format("{0}:{1}\r", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), text));
+                                    result_rtx.AppendText(String.Format("{0}:{1}\r\n", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), text));
                                 }
                                 else if ((OperationCommandList645[OperationIndex].name == "工作日费率表") ||
                                          (OperationCommandList645[OperationIndex].name == "周末费率表") ||
                                          (OperationCommandList645[OperationIndex].name == "假日费率表"))                //周期费率表1-3 402_0503ffff-402_0505ffff
                                 {
-                                    string text = "\r- - - - - -\r";
+                                    string text = "\r\n- - - - - -\r\n";
                                     // This has the same 3-byte entry layout as the time tables.
                                     // Unlike them, no closing dash line is appended, so the next
                                     // output follows straight on.
@@ -757,13 +757,13 @@ namespace _PcSoftWare
                                         text += tools.ByteMinus0x33(rcvBuffer[16 + i * 3]).ToString("X2") + S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "时", cmb_Lnaguage.SelectedIndex);
                                         text += tools.ByteMinus0x33(rcvBuffer[15 + i * 3]).ToString("X2") + S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "分", cmb_Lnaguage.SelectedIndex);
                                         text += "T" + tools.ByteMinus0x33(rcvBuffer[14 + i * 3]).ToString("X2");
-                                        text += "\r";
+                                        text += "\r\n";
                                     }
-                                    result_rtx.AppendText(String.Format("{0}:{1}\r", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), text));
+                                    result_rtx.AppendText(String.Format("{0}:{1}\r\n", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), text));
                                 }
                                 else if (OperationCommandList645[OperationIndex].name == "假日表1")                //假日表1 402_0504ffff
                                 {
-                                    string text = "\r- - - - - -\r";
+                                    string text = "\r\n- - - - - -\r\n";
                                     // Fifty 2-byte entries (day, month) start at index 14 and
                                     // reach index 113. The text has an opening dash line and no
                                     // closing one, because 假日表2 supplies it.
@@ -771,7 +771,7 @@ namespace _PcSoftWare
                                     {
                                         text += tools.ByteMinus0x33(rcvBuffer[15 + i * 2]).ToString("X2") + S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "月", cmb_Lnaguage.SelectedIndex);
                                         text += tools.ByteMinus0x33(rcvBuffer[14 + i * 2]).ToString("X2") + S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "日", cmb_Lnaguage.SelectedIndex);
-                                        text += "\r";
+                                        text += "\r\n";
                                     }
                                     // The fixed title "假日表" is used instead of the command name,
                                     // so holiday tables 1 and 2 read as one list.
@@ -787,24 +787,24 @@ namespace _PcSoftWare
                                     {
                                         text += tools.ByteMinus0x33(rcvBuffer[15 + (i - 50) * 2]).ToString("X2") + S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "月", cmb_Lnaguage.SelectedIndex);
                                         text += tools.ByteMinus0x33(rcvBuffer[14 + (i - 50) * 2]).ToString("X2") + S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "日", cmb_Lnaguage.SelectedIndex);
-                                        text += "\r";
+                                        text += "\r\n";
                                     }
                                     text += "- - - - - -";
-                                    result_rtx.AppendText(String.Format("{0}\r", text));
+                                    result_rtx.AppendText(String.Format("{0}\r\n", text));
                                 }
 
                                 else if (OperationCommandList645[OperationIndex].name == "电压")                                                                      //402_0201xxxx
                                 {
                                     // Two BCD bytes are divided by 10. For example, decoded 0x05
                                     // (index 14) and 0x22 give "2205", which is 220.5.
-                                    result_rtx.AppendText(String.Format("{0}:{1} {2}\r", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), Convert.ToInt32((tools.ByteMinus0x33(rcvBuffer[15]).ToString("X2") + tools.ByteMinus0x33(rcvBuffer[14]).ToString("X2")), 10) / 10d, OperationCommandList645[OperationIndex].unit));
+                                    result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), Convert.ToInt32((tools.ByteMinus0x33(rcvBuffer[15]).ToString("X2") + tools.ByteMinus0x33(rcvBuffer[14]).ToString("X2")), 10) / 10d, OperationCommandList645[OperationIndex].unit));
 
                                 }
                                 else if (OperationCommandList645[OperationIndex].name == "电流")                                                                      //402_0202xxxxxxxx
                                 {
                                     // Three BCD bytes are divided by 1000. For example, 00 51 23
                                     // (high to low) gives 5.123.
-                                    result_rtx.AppendText(String.Format("{0}:{1} {2}\r", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), Convert.ToInt32((tools.ByteMinus0x33(rcvBuffer[16]).ToString("X2") + tools.ByteMinus0x33(rcvBuffer[15]).ToString("X2") + tools.ByteMinus0x33(rcvBuffer[14]).ToString("X2")), 10) / 1000d, OperationCommandList645[OperationIndex].unit));
+                                    result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), Convert.ToInt32((tools.ByteMinus0x33(rcvBuffer[16]).ToString("X2") + tools.ByteMinus0x33(rcvBuffer[15]).ToString("X2") + tools.ByteMinus0x33(rcvBuffer[14]).ToString("X2")), 10) / 1000d, OperationCommandList645[OperationIndex].unit));
 
                                 }
                                 else if ((OperationCommandList645[OperationIndex].name == "有功功率") ||
@@ -813,14 +813,14 @@ namespace _PcSoftWare
                                 {
                                     // Three BCD bytes are divided by 10000. For example, 01 23 45
                                     // gives 12.345.
-                                    result_rtx.AppendText(String.Format("{0}:{1} {2}\r", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), Convert.ToInt32((tools.ByteMinus0x33(rcvBuffer[16]).ToString("X2") + tools.ByteMinus0x33(rcvBuffer[15]).ToString("X2") + tools.ByteMinus0x33(rcvBuffer[14]).ToString("X2")), 10) / 10000d, OperationCommandList645[OperationIndex].unit));
+                                    result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), Convert.ToInt32((tools.ByteMinus0x33(rcvBuffer[16]).ToString("X2") + tools.ByteMinus0x33(rcvBuffer[15]).ToString("X2") + tools.ByteMinus0x33(rcvBuffer[14]).ToString("X2")), 10) / 10000d, OperationCommandList645[OperationIndex].unit));
 
                                 }
                                 else if (OperationCommandList645[OperationIndex].name == "频率")                                                                      //402_02810xxx
                                 {
                                     // Two BCD bytes are divided by 100. For example, 50 00 gives
                                     // 50.
-                                    result_rtx.AppendText(String.Format("{0}:{1} {2}\r", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), Convert.ToInt32((tools.ByteMinus0x33(rcvBuffer[15]).ToString("X2") + tools.ByteMinus0x33(rcvBuffer[14]).ToString("X2")), 10) / 100d, OperationCommandList645[OperationIndex].unit));
+                                    result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), Convert.ToInt32((tools.ByteMinus0x33(rcvBuffer[15]).ToString("X2") + tools.ByteMinus0x33(rcvBuffer[14]).ToString("X2")), 10) / 100d, OperationCommandList645[OperationIndex].unit));
 
                                 }
                                 else if (OperationCommandList645[OperationIndex].name == "功率因数")                                                                      //402_0206xxxx
@@ -828,7 +828,7 @@ namespace _PcSoftWare
                                     // Two BCD bytes are parsed as Int16 and divided by 1000. For
                                     // example, 09 99 gives 0.999. The parse throws for digit
                                     // strings above 32767.
-                                    result_rtx.AppendText(String.Format("{0}:{1}\r", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), Convert.ToInt16((tools.ByteMinus0x33(rcvBuffer[15]).ToString("X2") + tools.ByteMinus0x33(rcvBuffer[14]).ToString("X2")), 10) / 1000d));
+                                    result_rtx.AppendText(String.Format("{0}:{1}\r\n", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), Convert.ToInt16((tools.ByteMinus0x33(rcvBuffer[15]).ToString("X2") + tools.ByteMinus0x33(rcvBuffer[14]).ToString("X2")), 10) / 1000d));
                                 }
                                 else if ((OperationCommandList645[OperationIndex].name == "正向有功总电量") ||
                                           (OperationCommandList645[OperationIndex].name == "T1正向有功总电量") ||
@@ -875,7 +875,7 @@ namespace _PcSoftWare
                                 {
                                     // Four BCD bytes are divided by 100 for every energy register
                                     // listed. For example, 00 01 23 45 gives 123.45.
-                                    result_rtx.AppendText(String.Format("{0}:{1} {2}\r", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), Convert.ToInt32(tools.ByteMinus0x33(rcvBuffer[17]).ToString("X2") + tools.ByteMinus0x33(rcvBuffer[16]).ToString("X2") + tools.ByteMinus0x33(rcvBuffer[15]).ToString("X2") + tools.ByteMinus0x33(rcvBuffer[14]).ToString("X2"), 10) / 100d, OperationCommandList645[OperationIndex].unit));
+                                    result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), Convert.ToInt32(tools.ByteMinus0x33(rcvBuffer[17]).ToString("X2") + tools.ByteMinus0x33(rcvBuffer[16]).ToString("X2") + tools.ByteMinus0x33(rcvBuffer[15]).ToString("X2") + tools.ByteMinus0x33(rcvBuffer[14]).ToString("X2"), 10) / 100d, OperationCommandList645[OperationIndex].unit));
                                 }
                                 else if ((OperationCommandList645[OperationIndex].name == "正向有功需量") ||
                                           (OperationCommandList645[OperationIndex].name == "正向最大有功需量") ||
@@ -888,21 +888,21 @@ namespace _PcSoftWare
                                 {
                                     // Three BCD bytes are divided by 10000 for every demand
                                     // register listed.
-                                    result_rtx.AppendText(String.Format("{0}:{1} {2}\r", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), Convert.ToInt32(tools.ByteMinus0x33(rcvBuffer[16]).ToString("X2") + tools.ByteMinus0x33(rcvBuffer[15]).ToString("X2") + tools.ByteMinus0x33(rcvBuffer[14]).ToString("X2"), 10) / 10000d, OperationCommandList645[OperationIndex].unit));
+                                    result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), Convert.ToInt32(tools.ByteMinus0x33(rcvBuffer[16]).ToString("X2") + tools.ByteMinus0x33(rcvBuffer[15]).ToString("X2") + tools.ByteMinus0x33(rcvBuffer[14]).ToString("X2"), 10) / 10000d, OperationCommandList645[OperationIndex].unit));
                                 }
                                 else if (OperationCommandList645[OperationIndex].name == "继电器状态")                                                                      //363-0200FF02
                                 {
                                     string[] tempTexts = new string[] { S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "断开", cmb_Lnaguage.SelectedIndex), S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "闭合", cmb_Lnaguage.SelectedIndex) };
                                     // Decoded value 0 is shown as open and 1 as closed. Anything
                                     // else throws and ends the batch.
-                                    result_rtx.AppendText(String.Format("{0}:{1}\r", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), tempTexts[tools.ByteMinus0x33(rcvBuffer[14])]));
+                                    result_rtx.AppendText(String.Format("{0}:{1}\r\n", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), tempTexts[tools.ByteMinus0x33(rcvBuffer[14])]));
                                 }
                             }
                             else
                             {
                                 // Control code 0x93, or any other code, lands here. The command is
                                 // reported as failed and the queue still moves on.
-                                result_rtx.AppendText(String.Format("{0}:{1}\r", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "召读数据错误或者此表不支持该操作", cmb_Lnaguage.SelectedIndex)));
+                                result_rtx.AppendText(String.Format("{0}:{1}\r\n", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "召读数据错误或者此表不支持该操作", cmb_Lnaguage.SelectedIndex)));
                             }
                         }
                         else if (OperationCommandList645[OperationIndex].type == "写")
@@ -926,11 +926,11 @@ namespace _PcSoftWare
                                     rdb_address.Checked = true;
                                     txt_address.Text = txt_w_SerialNumber.Text;
                                 }
-                                result_rtx.AppendText(String.Format("{0}:{1}\r", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "设置成功", cmb_Lnaguage.SelectedIndex)));
+                                result_rtx.AppendText(String.Format("{0}:{1}\r\n", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "设置成功", cmb_Lnaguage.SelectedIndex)));
                             }
                             else
                             {
-                                result_rtx.AppendText(String.Format("{0}:{1}\r", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "设置失败", cmb_Lnaguage.SelectedIndex)));
+                                result_rtx.AppendText(String.Format("{0}:{1}\r\n", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "设置失败", cmb_Lnaguage.SelectedIndex)));
                             }
                         }
                     }
@@ -942,7 +942,7 @@ namespace _PcSoftWare
                         if ((ComputeCRCValue[0] != rcvBuffer[rcvLen - 2])
                             || (ComputeCRCValue[1] != rcvBuffer[rcvLen - 1]))
                         {
-                            result_rtx.AppendText(S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "接收到数据错误，请重试！", cmb_Lnaguage.SelectedIndex) + "\r");
+                            result_rtx.AppendText(S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "接收到数据错误，请重试！", cmb_Lnaguage.SelectedIndex) + "\r\n");
                             // A CRC failure clears only the Modbus queue and skips
                             // sendNextCommand, so the batch ends.
                             OperationCommandListModbus.Clear();
@@ -962,82 +962,82 @@ namespace _PcSoftWare
                                 // Four data bytes are joined as hex and parsed in base 16, then
                                 // divided by 1000. For example, 00 03 5B 60 is 220000, which gives
                                 // 220.
-                                case "0100": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 1000d, OperationCommandListModbus[OperationIndex].Unit)); break; // Ua
-                                case "0102": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 1000d, OperationCommandListModbus[OperationIndex].Unit)); break; //  Ub
-                                case "0104": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 1000d, OperationCommandListModbus[OperationIndex].Unit)); break; //  Uc
-                                case "0106": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 1000d, OperationCommandListModbus[OperationIndex].Unit)); break;  // Ia
-                                case "0108": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 1000d, OperationCommandListModbus[OperationIndex].Unit)); break; //  Ib
+                                case "0100": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 1000d, OperationCommandListModbus[OperationIndex].Unit)); break; // Ua
+                                case "0102": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 1000d, OperationCommandListModbus[OperationIndex].Unit)); break; //  Ub
+                                case "0104": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 1000d, OperationCommandListModbus[OperationIndex].Unit)); break; //  Uc
+                                case "0106": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 1000d, OperationCommandListModbus[OperationIndex].Unit)); break;  // Ia
+                                case "0108": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 1000d, OperationCommandListModbus[OperationIndex].Unit)); break; //  Ib
                                 // Only two bytes are used here, divided by 10. For example, 00 32
                                 // is 50, which gives 5.
-                                case "010A": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2"), 16) / 10d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Ic
+                                case "010A": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2"), 16) / 10d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Ic
                                 // Int16 keeps the sign. For example, FC 18 is -1000, which gives
                                 // -1.
-                                case "010B": result_rtx.AppendText(String.Format("{0}:{1}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt16(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2"), 16) / 1000d)); break;  // PF
-                                case "F000": result_rtx.AppendText(String.Format("{0}:{1}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2"), 16))); break;  // 离线解冻功能
-                                case "010E": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Pt
-                                case "0110": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Pa
-                                case "0112": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Pb
-                                case "0114": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Pc
-                                case "0116": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Qt
-                                case "0118": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Qa
-                                case "011A": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Qb
-                                case "011C": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Qc
-                                case "011E": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  St
-                                case "0120": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Sa
-                                case "0122": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Sb
-                                case "0124": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Sc
-                                case "0126": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Pft
-                                case "0128": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Pfa
-                                case "012A": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Pfb
-                                case "012C": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Pfc
-                                case "012E": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Ep_p_t
-                                case "0130": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Ep_p_a
-                                case "0132": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Ep_p_b
-                                case "0134": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Ep_p_c
-                                case "0136": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Ep_n_t
-                                case "0138": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Ep_n_a
-                                case "013A": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Ep_n_b
-                                case "013C": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Ep_n_c
-                                case "013E": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Eq_1_t
-                                case "0140": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Eq_1_a
-                                case "0142": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Eq_1_b
-                                case "0144": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Eq_1_c
-                                case "0146": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Eq_2_t
-                                case "0148": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Eq_2_a
-                                case "014A": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Eq_2_b
-                                case "014C": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Eq_2_c
-                                case "014E": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Eq_3_t
-                                case "0150": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Eq_3_a
-                                case "0152": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Eq_3_b
-                                case "0154": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Eq_3_c
-                                case "0156": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Eq_4_t
-                                case "0158": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Eq_4_a
-                                case "015A": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Eq_4_b
-                                case "015C": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Eq_4_c
-                                case "015E": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  RMS_Ua
-                                case "0160": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  RMS_Ub
-                                case "0162": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  RMS_Uc
-                                case "0164": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  RMS_Ia
-                                case "0166": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  RMS_Ib
-                                case "0168": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  RMS_Ic
-                                case "016A": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  I0
-                                case "016C": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Pt
-                                case "016E": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Pa
-                                case "0170": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Pb
-                                case "0172": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Pc
-                                case "0174": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Qt
+                                case "010B": result_rtx.AppendText(String.Format("{0}:{1}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt16(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2"), 16) / 1000d)); break;  // PF
+                                case "F000": result_rtx.AppendText(String.Format("{0}:{1}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2"), 16))); break;  // 离线解冻功能
+                                case "010E": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Pt
+                                case "0110": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Pa
+                                case "0112": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Pb
+                                case "0114": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Pc
+                                case "0116": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Qt
+                                case "0118": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Qa
+                                case "011A": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Qb
+                                case "011C": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Qc
+                                case "011E": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  St
+                                case "0120": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Sa
+                                case "0122": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Sb
+                                case "0124": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Sc
+                                case "0126": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Pft
+                                case "0128": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Pfa
+                                case "012A": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Pfb
+                                case "012C": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Pfc
+                                case "012E": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Ep_p_t
+                                case "0130": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Ep_p_a
+                                case "0132": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Ep_p_b
+                                case "0134": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Ep_p_c
+                                case "0136": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Ep_n_t
+                                case "0138": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Ep_n_a
+                                case "013A": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Ep_n_b
+                                case "013C": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Ep_n_c
+                                case "013E": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Eq_1_t
+                                case "0140": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Eq_1_a
+                                case "0142": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Eq_1_b
+                                case "0144": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Eq_1_c
+                                case "0146": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Eq_2_t
+                                case "0148": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Eq_2_a
+                                case "014A": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Eq_2_b
+                                case "014C": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Eq_2_c
+                                case "014E": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Eq_3_t
+                                case "0150": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Eq_3_a
+                                case "0152": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Eq_3_b
+                                case "0154": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Eq_3_c
+                                case "0156": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Eq_4_t
+                                case "0158": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Eq_4_a
+                                case "015A": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Eq_4_b
+                                case "015C": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Eq_4_c
+                                case "015E": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  RMS_Ua
+                                case "0160": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  RMS_Ub
+                                case "0162": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  RMS_Uc
+                                case "0164": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  RMS_Ia
+                                case "0166": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  RMS_Ib
+                                case "0168": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  RMS_Ic
+                                case "016A": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  I0
+                                case "016C": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Pt
+                                case "016E": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Pa
+                                case "0170": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Pb
+                                case "0172": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Pc
+                                case "0174": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 100d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Qt
                                 // From 0176 to 0184 the scale is /10 instead of /100.
-                                case "0176": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 10d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Qa
-                                case "0178": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 10d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Qb
-                                case "017A": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 10d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Qc
-                                case "017C": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 10d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  St
-                                case "017E": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 10d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Sa
-                                case "0180": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 10d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Sb
-                                case "0182": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 10d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Sc
-                                case "0184": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 10d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Pft
+                                case "0176": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 10d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Qa
+                                case "0178": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 10d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Qb
+                                case "017A": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 10d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Qc
+                                case "017C": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 10d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  St
+                                case "017E": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 10d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Sa
+                                case "0180": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 10d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Sb
+                                case "0182": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 10d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Sc
+                                case "0184": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16) / 10d, OperationCommandListModbus[OperationIndex].Unit)); break;  //  Pft
                                 // Six data bytes are printed as hex without parsing.
-                                case "1000": result_rtx.AppendText(String.Format("{0}:{1}\r", OperationCommandListModbus[OperationIndex].name, rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2") + rcvBuffer[7].ToString("X2") + rcvBuffer[8].ToString("X2"))); break;  // ID
-                                case "1003": result_rtx.AppendText(String.Format("{0}:{1}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2"), 16)));
+                                case "1000": result_rtx.AppendText(String.Format("{0}:{1}\r\n", OperationCommandListModbus[OperationIndex].name, rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2") + rcvBuffer[7].ToString("X2") + rcvBuffer[8].ToString("X2"))); break;  // ID
+                                case "1003": result_rtx.AppendText(String.Format("{0}:{1}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2"), 16)));
                                     // When a broadcast read returns the meter address, it is
                                     // copied into txt_address and address mode is selected. Later
                                     // commands then go to this meter.
@@ -1049,31 +1049,31 @@ namespace _PcSoftWare
                                     break;   // Address
 
                                 // For example, 00 0C is 12, which is shown as V1.2.
-                                case "1004": result_rtx.AppendText(String.Format("{0}:V{1}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2"), 16) / 10d)); break;   // 软件版本号
-                                case "1005": result_rtx.AppendText(String.Format("{0}:{1}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2"), 16))); break;   // 硬件版本号
-                                case "1006": result_rtx.AppendText(String.Format("{0}:{1}\r", OperationCommandListModbus[OperationIndex].name, rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2"))); break; // 标定日期
+                                case "1004": result_rtx.AppendText(String.Format("{0}:V{1}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2"), 16) / 10d)); break;   // 软件版本号
+                                case "1005": result_rtx.AppendText(String.Format("{0}:{1}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2"), 16))); break;   // 硬件版本号
+                                case "1006": result_rtx.AppendText(String.Format("{0}:{1}\r\n", OperationCommandListModbus[OperationIndex].name, rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2"))); break; // 标定日期
                                 // Data bytes 3 and 7 are skipped. Bytes 4, 5, 6 give year, month
                                 // and day, and bytes 8, 9, 10 give hour, minute and second, all
                                 // printed as hex digits.
-                                case "1007": result_rtx.AppendText(String.Format("{0}:20{1}-{2}-{3} {4}:{5}:{6}\r", OperationCommandListModbus[OperationIndex].name, rcvBuffer[4].ToString("X2"), rcvBuffer[5].ToString("X2"), rcvBuffer[6].ToString("X2"), rcvBuffer[8].ToString("X2"), rcvBuffer[9].ToString("X2"), rcvBuffer[10].ToString("X2"))); break; // 日期时间
-                                case "100B": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2"), 16), OperationCommandListModbus[OperationIndex].Unit)); break;   // 设定计时电流值
+                                case "1007": result_rtx.AppendText(String.Format("{0}:20{1}-{2}-{3} {4}:{5}:{6}\r\n", OperationCommandListModbus[OperationIndex].name, rcvBuffer[4].ToString("X2"), rcvBuffer[5].ToString("X2"), rcvBuffer[6].ToString("X2"), rcvBuffer[8].ToString("X2"), rcvBuffer[9].ToString("X2"), rcvBuffer[10].ToString("X2"))); break; // 日期时间
+                                case "100B": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2"), 16), OperationCommandListModbus[OperationIndex].Unit)); break;   // 设定计时电流值
                                 case "100C": string[] tempTextBaud = { "", "300", "600", "1200", "2400", "4800", "9600", "19200", "38400", "115200" };
                                     // Only the low byte (index 4) picks the entry. Index 0 is
                                     // empty, and values above 9 throw and end the batch.
-                                    result_rtx.AppendText(String.Format("{0}:{1}\r", OperationCommandListModbus[OperationIndex].name, tempTextBaud[rcvBuffer[4]])); break; // 485波特率
+                                    result_rtx.AppendText(String.Format("{0}:{1}\r\n", OperationCommandListModbus[OperationIndex].name, tempTextBaud[rcvBuffer[4]])); break; // 485波特率
                                 case "100D": string[] tempTexParity = { S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "无", cmb_Lnaguage.SelectedIndex), S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "奇校验", cmb_Lnaguage.SelectedIndex), S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "偶校验", cmb_Lnaguage.SelectedIndex) };
                                     // The low byte indexes none, odd or even. Values above 2
                                     // throw.
-                                    result_rtx.AppendText(String.Format("{0}:{1}\r", OperationCommandListModbus[OperationIndex].name, tempTexParity[rcvBuffer[4]])); break; // 485校验位
+                                    result_rtx.AppendText(String.Format("{0}:{1}\r\n", OperationCommandListModbus[OperationIndex].name, tempTexParity[rcvBuffer[4]])); break; // 485校验位
                                 case "100E": string[] tempTextStop = { S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "无", cmb_Lnaguage.SelectedIndex), "1", "2" };
-                                    result_rtx.AppendText(String.Format("{0}:{1}\r", OperationCommandListModbus[OperationIndex].name, tempTextStop[rcvBuffer[4]])); break; // 485停止位
+                                    result_rtx.AppendText(String.Format("{0}:{1}\r\n", OperationCommandListModbus[OperationIndex].name, tempTextStop[rcvBuffer[4]])); break; // 485停止位
                                 case "100F": string[] tempTexTotalCode = { S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "无", cmb_Lnaguage.SelectedIndex), S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "总=正向", cmb_Lnaguage.SelectedIndex), S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "总=反向", cmb_Lnaguage.SelectedIndex), S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "总=正+反", cmb_Lnaguage.SelectedIndex), S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "总=正-反", cmb_Lnaguage.SelectedIndex) };
-                                    result_rtx.AppendText(String.Format("{0}:{1}\r", OperationCommandListModbus[OperationIndex].name, tempTexTotalCode[rcvBuffer[4]])); break; // 组合代码
+                                    result_rtx.AppendText(String.Format("{0}:{1}\r\n", OperationCommandListModbus[OperationIndex].name, tempTexTotalCode[rcvBuffer[4]])); break; // 组合代码
                                 case "1010": string[] tempTextModel = { S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "区间", cmb_Lnaguage.SelectedIndex), S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "滑差", cmb_Lnaguage.SelectedIndex) };
-                                    result_rtx.AppendText(String.Format("{0}:{1}\r", OperationCommandListModbus[OperationIndex].name, tempTextModel[rcvBuffer[4]])); break; // 需量模式
-                                case "1011": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2"), 16), OperationCommandListModbus[OperationIndex].Unit)); break;// 需量周期
+                                    result_rtx.AppendText(String.Format("{0}:{1}\r\n", OperationCommandListModbus[OperationIndex].name, tempTextModel[rcvBuffer[4]])); break; // 需量模式
+                                case "1011": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2"), 16), OperationCommandListModbus[OperationIndex].Unit)); break;// 需量周期
                                 case "1012":
-                                    string text = "\r- - - - - -\r";
+                                    string text = "\r\n- - - - - -\r\n";
                                     // The mask bytes are taken from index 10 down to 7, so data1
                                     // is the lowest byte of the big-endian 32-bit value. After
                                     // that, the bit layout matches the 645 display mask.
@@ -1083,127 +1083,127 @@ namespace _PcSoftWare
                                     byte data4 = rcvBuffer[7];
                                     if (data1 % 2 == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "总有功电量", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "总有功电量", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data1 % 4 / 2) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "正向有功电量", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "正向有功电量", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data1 % 8 / 4) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "反向有功电量", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "反向有功电量", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data1 % 16 / 8) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "总无功电量", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "总无功电量", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data1 % 32 / 16) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "T1有功总电量", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "T1有功总电量", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data1 % 64 / 32) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "T1无功总电量", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "T1无功总电量", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data1 % 128 / 64) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "T2有功总电量", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "T2有功总电量", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data1 / 128) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "T2无功总电量", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "T2无功总电量", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data2 % 2) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "T3有功总电量", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "T3有功总电量", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data2 % 4 / 2) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "T3无功总电量", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "T3无功总电量", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data2 % 8 / 4) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "T4有功总电量", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "T4有功总电量", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data2 % 16 / 8) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "T4无功总电量", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "T4无功总电量", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data2 % 32 / 16) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "可清有功电量", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "可清有功电量", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data2 % 64 / 32) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "可清无功电量", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "可清无功电量", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data2 % 128 / 64) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "电压", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "电压", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data2 / 128) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "电流", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "电流", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data3 % 2) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "有功功率", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "有功功率", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data3 % 4 / 2) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "无功功率", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "无功功率", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data3 % 8 / 4) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "视在功率", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "视在功率", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data3 % 16 / 8) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "功率因数", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "功率因数", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data3 % 32 / 16) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "频率", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "频率", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data3 % 64 / 32) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "正向有功需量", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "正向有功需量", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data3 % 128 / 64) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "正向有功最大需量", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "正向有功最大需量", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data3 / 128) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "反向有功需量", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "反向有功需量", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data4 % 2) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "反向有功最大需量", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "反向有功最大需量", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data4 % 4 / 2) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "正向无功需量", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "正向无功需量", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data4 % 8 / 4) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "正向无功最大需量", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "正向无功最大需量", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data4 % 16 / 8) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "反向无功需量", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "反向无功需量", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     if ((byte)(data4 % 32 / 16) == 1)
                                     {
-                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "反向无功最大需量", cmb_Lnaguage.SelectedIndex) + "\r";
+                                        text += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "反向无功最大需量", cmb_Lnaguage.SelectedIndex) + "\r\n";
                                     }
                                     text += "- - - - - -";
-                                    result_rtx.AppendText(String.Format("{0}:{1}\r", OperationCommandListModbus[OperationIndex].name, text)); break;// 地址域BBS
-                                case "1016": result_rtx.AppendText(String.Format("{0}:{1}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2"), 16))); break;// LCD按键显示设置密码
-                                case "1017": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2"), 16), OperationCommandListModbus[OperationIndex].Unit)); break; // SO输出
-                                case "1018": result_rtx.AppendText(String.Format("{0}:{1}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16))); break; // 电表运行时间
-                                case "101A": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16), OperationCommandListModbus[OperationIndex].Unit)); break; // 电表常数
-                                case "101C": result_rtx.AppendText(String.Format("{0}:{1} {2}\r", OperationCommandListModbus[OperationIndex].name, Convert.ToInt16(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2"), 16) / 10d, OperationCommandListModbus[OperationIndex].Unit)); break; // 功率因数门限
+                                    result_rtx.AppendText(String.Format("{0}:{1}\r\n", OperationCommandListModbus[OperationIndex].name, text)); break;// 地址域BBS
+                                case "1016": result_rtx.AppendText(String.Format("{0}:{1}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2"), 16))); break;// LCD按键显示设置密码
+                                case "1017": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2"), 16), OperationCommandListModbus[OperationIndex].Unit)); break; // SO输出
+                                case "1018": result_rtx.AppendText(String.Format("{0}:{1}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16))); break; // 电表运行时间
+                                case "101A": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt32(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2") + rcvBuffer[5].ToString("X2") + rcvBuffer[6].ToString("X2"), 16), OperationCommandListModbus[OperationIndex].Unit)); break; // 电表常数
+                                case "101C": result_rtx.AppendText(String.Format("{0}:{1} {2}\r\n", OperationCommandListModbus[OperationIndex].name, Convert.ToInt16(rcvBuffer[3].ToString("X2") + rcvBuffer[4].ToString("X2"), 16) / 10d, OperationCommandListModbus[OperationIndex].Unit)); break; // 功率因数门限
                                 case "1700":
                                 case "170C":
                                 case "1718":
@@ -1212,7 +1212,7 @@ namespace _PcSoftWare
                                 case "173C":
                                 case "1748":
                                 case "1754":
-                                    string dataTem = "\r- - - - - -\r";
+                                    string dataTem = "\r\n- - - - - -\r\n";
                                     for (int i = 0; i < 8; i++)
                                     {
                                         // Each 3-byte entry is hour, minute, tariff in plain
@@ -1220,45 +1220,45 @@ namespace _PcSoftWare
                                         // the 645 tables.
                                         dataTem += rcvBuffer[3 + i * 3].ToString("D2") + S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "时", cmb_Lnaguage.SelectedIndex);
                                         dataTem += rcvBuffer[4 + i * 3].ToString("D2") + S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "分", cmb_Lnaguage.SelectedIndex);
-                                        dataTem += "T" + rcvBuffer[5 + i * 3].ToString("D2") + "\r";
+                                        dataTem += "T" + rcvBuffer[5 + i * 3].ToString("D2") + "\r\n";
                                     }
                                     dataTem += "- - - - - -";
-                                    result_rtx.AppendText(String.Format("{0}:{1}\r", OperationCommandListModbus[OperationIndex].name, dataTem));
+                                    result_rtx.AppendText(String.Format("{0}:{1}\r\n", OperationCommandListModbus[OperationIndex].name, dataTem));
                                     break;
                                 case "1760":
-                                    string data = "\r- - - - - -\r";
+                                    string data = "\r\n- - - - - -\r\n";
                                     for (int i = 0; i < 8; i++)
                                     {
                                         // Eight 3-byte entries of month, day, table number in
                                         // plain binary.
                                         data += rcvBuffer[3 + i * 3].ToString("D2") + S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "月", cmb_Lnaguage.SelectedIndex);
                                         data += rcvBuffer[4 + i * 3].ToString("D2") + S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "日", cmb_Lnaguage.SelectedIndex);
-                                        data += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "时段", cmb_Lnaguage.SelectedIndex) + rcvBuffer[5 + i * 3].ToString("D2") + "\r";
+                                        data += S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "时段", cmb_Lnaguage.SelectedIndex) + rcvBuffer[5 + i * 3].ToString("D2") + "\r\n";
                                     }
                                     data += "- - - - - -";
-                                    result_rtx.AppendText(String.Format("{0}:{1}\r", OperationCommandListModbus[OperationIndex].name, data));
+                                    result_rtx.AppendText(String.Format("{0}:{1}\r\n", OperationCommandListModbus[OperationIndex].name, data));
                                     break;
                                 case "8100":
                                 case "8110":
                                 case "8130":
-                                    result_rtx.AppendText(String.Format("{0}:\r", OperationCommandListModbus[OperationIndex].name));
+                                    result_rtx.AppendText(String.Format("{0}:\r\n", OperationCommandListModbus[OperationIndex].name));
                                     // Each entry takes 4 bytes: hour, minute, an unused byte, then
                                     // tariff at i+3. With i from 3 to 31 that is 8 entries, and
                                     // the last byte read is index 34.
                                     for (int i = 3; i < 35; i += 4)
                                     {
-                                        result_rtx.AppendText(String.Format("{0}\r",
+                                        result_rtx.AppendText(String.Format("{0}\r\n",
                                             (Convert.ToUInt16(rcvBuffer[i]) + S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "时", cmb_Lnaguage.SelectedIndex)) + Convert.ToUInt16(rcvBuffer[i + 1]) + S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "分", cmb_Lnaguage.SelectedIndex) + "T" + Convert.ToUInt16(rcvBuffer[i + 3])));
                                     }
                                     break;
                                 case "8140":
-                                    result_rtx.AppendText(String.Format("{0}:\r", OperationCommandListModbus[OperationIndex].name));
+                                    result_rtx.AppendText(String.Format("{0}:\r\n", OperationCommandListModbus[OperationIndex].name));
                                     // There are 100 two-byte entries (month, day) at indexes 3 to
                                     // 202, so the reply must hold at least 205 bytes including the
                                     // CRC.
                                     for (int i = 3; i < 203; i += 2)
                                     {
-                                        result_rtx.AppendText(String.Format("{0}\r",
+                                        result_rtx.AppendText(String.Format("{0}\r\n",
                                             (Convert.ToUInt16(rcvBuffer[i]) + S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "月", cmb_Lnaguage.SelectedIndex)) + Convert.ToUInt16(rcvBuffer[i + 1]) + S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "日", cmb_Lnaguage.SelectedIndex)));
                                     }
                                     break;
@@ -1267,14 +1267,14 @@ namespace _PcSoftWare
                                     // Index 0 is empty, and values above 4 throw.
                                     string[] tempO2Text = { "", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "有功脉冲输出", cmb_Lnaguage.SelectedIndex), S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "正向有功脉冲输出", cmb_Lnaguage.SelectedIndex), S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "反向有功脉冲输出", cmb_Lnaguage.SelectedIndex), S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "正向无功脉冲输出", cmb_Lnaguage.SelectedIndex) };
                                     string[] tempO3Text = { "", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "无功脉冲输出", cmb_Lnaguage.SelectedIndex), S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "正向无功脉冲输出", cmb_Lnaguage.SelectedIndex), S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "反向无功脉冲输出", cmb_Lnaguage.SelectedIndex), S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "反向有功脉冲输出", cmb_Lnaguage.SelectedIndex) };
-                                    result_rtx.AppendText(String.Format("{0}:\r" + "SO1:{1}\r" + "SO2:{2}\r", OperationCommandListModbus[OperationIndex].name, tempO2Text[rcvBuffer[3]], tempO3Text[rcvBuffer[4]])); break;//脉冲输出
+                                    result_rtx.AppendText(String.Format("{0}:\r\n" + "SO1:{1}\r\n" + "SO2:{2}\r\n", OperationCommandListModbus[OperationIndex].name, tempO2Text[rcvBuffer[3]], tempO3Text[rcvBuffer[4]])); break;//脉冲输出
                                 case "2006":
                                     string[] tempSwitchText = { S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "关闭", cmb_Lnaguage.SelectedIndex), S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "开启", cmb_Lnaguage.SelectedIndex) };
                                     // Byte 4 is 0 for off and 1 for on. Any other value throws.
-                                    result_rtx.AppendText(String.Format("{0}:{1}\r", OperationCommandListModbus[OperationIndex].name, tempSwitchText[rcvBuffer[4]])); break;
+                                    result_rtx.AppendText(String.Format("{0}:{1}\r\n", OperationCommandListModbus[OperationIndex].name, tempSwitchText[rcvBuffer[4]])); break;
                                 case "1030":
                                     string[] tempRelayText = { S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "断开", cmb_Lnaguage.SelectedIndex), S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "闭合", cmb_Lnaguage.SelectedIndex) };
-                                    result_rtx.AppendText(String.Format("{0}:{1}\r", OperationCommandListModbus[OperationIndex].name, tempRelayText[rcvBuffer[4]])); break; // 继电器状态
+                                    result_rtx.AppendText(String.Format("{0}:{1}\r\n", OperationCommandListModbus[OperationIndex].name, tempRelayText[rcvBuffer[4]])); break; // 继电器状态
                                 default: break;
                             }
                         }// 控制码 03H 04H
@@ -1351,7 +1351,7 @@ namespace _PcSoftWare
                         //计算和校验数据
                         if (tools.GetSum(rcvBuffer.Take(rcvLen - 2).ToList()) != rcvBuffer[rcvLen - 2])
                         {
-                            result_rtx.AppendText(S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "接收到数据错误，请重试！", cmb_Lnaguage.SelectedIndex) + "\r");
+                            result_rtx.AppendText(S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "接收到数据错误，请重试！", cmb_Lnaguage.SelectedIndex) + "\r\n");
                             OperationCommandList645.Clear();
                             OperationIndex = 0;
                             this.send_btn.Enabled = true;
@@ -1417,7 +1417,7 @@ namespace _PcSoftWare
                             }
                             else
                             {
-                                result_rtx.AppendText(String.Format("{0}:{1}\r", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "召读数据错误或者此表不支持该操作", cmb_Lnaguage.SelectedIndex)));
+                                result_rtx.AppendText(String.Format("{0}:{1}\r\n", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "召读数据错误或者此表不支持该操作", cmb_Lnaguage.SelectedIndex)));
                             }
                         }
                         else if (OperationCommandList645[OperationIndex].type == "写")
@@ -1437,11 +1437,11 @@ namespace _PcSoftWare
                                     rdb_address.Checked = true;
                                     txt_address.Text = txt_w_SerialNumber.Text;
                                 }
-                                result_rtx.AppendText(String.Format("{0}:{1}\r", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "设置成功", cmb_Lnaguage.SelectedIndex)));
+                                result_rtx.AppendText(String.Format("{0}:{1}\r\n", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "设置成功", cmb_Lnaguage.SelectedIndex)));
                             }
                             else
                             {
-                                result_rtx.AppendText(String.Format("{0}:{1}\r", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "设置失败", cmb_Lnaguage.SelectedIndex)));
+                                result_rtx.AppendText(String.Format("{0}:{1}\r\n", S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, OperationCommandList645[OperationIndex].name, cmb_Lnaguage.SelectedIndex), S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "设置失败", cmb_Lnaguage.SelectedIndex)));
                             }
                         }
                     }
@@ -1452,7 +1452,7 @@ namespace _PcSoftWare
                         if ((ComputeCRCValue[0] != rcvBuffer[rcvLen - 2])
                             || (ComputeCRCValue[1] != rcvBuffer[rcvLen - 1]))
                         {
-                            result_rtx.AppendText(S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "接收到数据错误，请重试！", cmb_Lnaguage.SelectedIndex) + "\r");
+                            result_rtx.AppendText(S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "接收到数据错误，请重试！", cmb_Lnaguage.SelectedIndex) + "\r\n");
                             OperationCommandListModbus.Clear();
                             OperationIndex = 0;
                             this.send_btn.Enabled = true;
