@@ -1,7 +1,9 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.IO.Ports;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -224,9 +226,18 @@ namespace PcSoftWare.Tests
                     window.ShowTab("comm_tab", "serial_tp");
                     window.ClickLink("serialPortRefresh_llb");
                     window.Get<ComboBox>("serialPort_cmb").SelectedItem = "/dev/ttyUSB0";
+                    window.Get<ComboBox>("baudrate_cmb").Text = "fast";
+                    window.Click("serialConn_btn");
+                    Assert.Equal("连 接", window.Text("serialConn_btn"));
+                    Assert.False(window.Get<Button>("send_btn").Enabled);
+
+                    window.Get<ComboBox>("baudrate_cmb").Text = "9600";
+                    window.Get<ComboBox>("parity_cmb").SelectedIndex = 2;
                     window.Click("serialConn_btn");
                     Assert.Equal("断 开", window.Text("serialConn_btn"));
                     Assert.True(window.Get<Button>("send_btn").Enabled);
+                    SerialPort port = (SerialPort)window.Form.GetType().GetField("sPort", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(window.Form);
+                    Assert.Equal(Parity.Even, port.Parity);
 
                     window.Box("inUseAES_chk").Checked = false;
                     window.Get<TextBox>("txt_address").Text = "123456789012";

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
 using System.Linq;
@@ -44,10 +45,16 @@ namespace PcSoftWare.Tests
                 Assert.Equal("Select all", window.Text("rSel_chk"));
                 Assert.Equal("None", window.Text("parity_cmb"));
                 Assert.Equal("Hour", window.Get<DataGridView>("dgv_w_WorkingDayRateTable").Columns[0].HeaderText);
+                Assert.DoesNotContain(Captions(window.Form), text => text.Any(c => c >= 0x4E00 && c <= 0x9FFF));
                 window.Get<ComboBox>("cmb_Lnaguage").SelectedIndex = 0;
                 Assert.Equal("连 接", window.Text("connMeter_btn"));
                 Assert.Equal("电压", window.Text("chk_r_voltage"));
             }
+        }
+
+        private static IEnumerable<string> Captions(Control control)
+        {
+            return new[] { control.Text }.Concat(control.Controls.Cast<Control>().SelectMany(Captions));
         }
 
         [Fact]
