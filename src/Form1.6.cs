@@ -5,6 +5,8 @@ using System.IO.Ports;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Security.Cryptography;
+using System.Text;
 using System.Windows.Forms;
 using XTYFTools;
 
@@ -121,6 +123,11 @@ namespace _PcSoftWare
             {
                 return;
             }
+            if (this.inUseAES_chk.Checked && this.custKey_txt.Text.Length != 16)
+            {
+                this.lbl_tag.Text = Translate("AES密钥必须为16位");
+                return;
+            }
             this.send_btn.Enabled = false;
             this.step_prg.Maximum = CommandCount();
             this.step_prg.Value = 0;
@@ -175,6 +182,10 @@ namespace _PcSoftWare
             rcvBytes.Clear();
             try
             {
+                if (this.inUseAES_chk.Checked)
+                {
+                    frame = Aes128(frame, true);
+                }
                 if (sPort.IsOpen)
                 {
                     sPort.Write(frame, 0, frame.Length);
@@ -253,6 +264,21 @@ namespace _PcSoftWare
             return frame.ToArray();
         }
 
+        /// <summary>AES-128, ECB, PKCS7 padding, the key being custKey_txt's 16 characters as ASCII.</summary>
+        private byte[] Aes128(byte[] data, bool encrypt)
+        {
+            using (Aes aes = Aes.Create())
+            {
+                aes.Mode = CipherMode.ECB;
+                aes.Padding = PaddingMode.PKCS7;
+                aes.Key = Encoding.ASCII.GetBytes(this.custKey_txt.Text);
+                using (ICryptoTransform transform = encrypt ? aes.CreateEncryptor() : aes.CreateDecryptor())
+                {
+                    return transform.TransformFinalBlock(data, 0, data.Length);
+                }
+            }
+        }
+
         private static byte[] HexBytes(string hex)
         {
             if (hex.Length % 2 != 0)
@@ -298,7 +324,18 @@ namespace _PcSoftWare
             {
                 byte[] reply = rcvBytes.ToArray();
                 rcvBytes.Clear();
-                DataProcess(reply, reply.Length);
+                try
+                {
+                    if (this.inUseAES_chk.Checked)
+                    {
+                        reply = Aes128(reply, false);
+                    }
+                    DataProcess(reply, reply.Length);
+                }
+                catch (CryptographicException)
+                {
+                    // 无法解密的应答丢弃，本条命令等到超时
+                }
             }
             if (timeEnable && ++timeCount >= timeoutSeconds * 1000 / linkTimer.Interval)
             {
