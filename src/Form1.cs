@@ -86,7 +86,7 @@ namespace _PcSoftWare
                     item.Checked = this.rSel_chk.Checked || !item.Checked;
                 }
             }
-            this.rSel_chk.Text = S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, this.rSel_chk.Checked ? "反选" : "全选", this.cmb_Lnaguage.SelectedIndex);
+            this.rSel_chk.Text = Translate(this.rSel_chk.Checked ? "反选" : "全选");
         }
 
         private void tab_operation_SelectedIndexChanged(object sender, EventArgs e)

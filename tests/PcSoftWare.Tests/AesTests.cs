@@ -38,9 +38,7 @@ namespace PcSoftWare.Tests
             using (StandIn meter = new StandIn(Key))
             using (Window window = Encrypted(meter, "FEDCBA9876543210"))
             {
-                window.Get<NumericUpDown>("nud_timeout").Value = 2;
-                window.ShowTab("comm_tab", "tpg_Encryption");
-                window.Click("btn_timeout");
+                window.TimeOut(2);
                 window.Run("send_btn");
                 Assert.Equal("电表无应答", window.Text("lbl_tag"));
             }

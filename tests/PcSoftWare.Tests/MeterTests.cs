@@ -197,9 +197,7 @@ namespace PcSoftWare.Tests
             using (StandIn meter = new StandIn())
             using (Window window = Connected(meter))
             {
-                window.ShowTab("comm_tab", "tpg_Encryption");
-                window.Get<NumericUpDown>("nud_timeout").Value = 2;
-                window.Click("btn_timeout");
+                window.TimeOut(2);
                 window.Get<TextBox>("txt_address").Text = "999999999999";
                 window.Box("chk_r_voltage").Checked = true;
                 window.Box("chk_r_current").Checked = true;

@@ -78,6 +78,14 @@ namespace PcSoftWare.Tests
             Click("connMeter_btn");
         }
 
+        /// <summary>Sets the time-out on the AES加密信息 tab and confirms it.</summary>
+        public void TimeOut(int seconds)
+        {
+            ShowTab("comm_tab", "tpg_Encryption");
+            Get<NumericUpDown>("nud_timeout").Value = seconds;
+            Click("btn_timeout");
+        }
+
         /// <summary>Clicks the button and waits until the batch has ended.</summary>
         public void Run(string button)
         {
