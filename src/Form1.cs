@@ -429,9 +429,8 @@ namespace _PcSoftWare
             dr1[1] = 3;//赋值
             dt.Rows.Add(dr1);//添加
 
-            // parity_cmb and cmb_w_parity are bound to the same DataTable instance. Within one
-            // form's BindingContext, that gives them one shared currency position, so changing the
-            // selection in one combo moves the other.
+            // cmb_w_parity is bound to a copy of dt, so the port's parity and the parity written
+            // to the meter keep their own currency positions.
             this.parity_cmb.DataSource = dt;
             // DisplayMember and ValueMember name the two columns created above. Renaming a column
             // without changing these strings leaves the combo without working display or value
@@ -439,9 +438,7 @@ namespace _PcSoftWare
             this.parity_cmb.DisplayMember = "name";
             this.parity_cmb.ValueMember = "value";
 
-            // The second parity combo reuses dt rather than a copy. Any row later added to or
-            // removed from dt shows in both combos.
-            this.cmb_w_parity.DataSource = dt;
+            this.cmb_w_parity.DataSource = dt.Copy();
             this.cmb_w_parity.DisplayMember = "name";
             this.cmb_w_parity.ValueMember = "value";
             //组合代码

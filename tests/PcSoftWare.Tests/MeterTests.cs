@@ -231,6 +231,7 @@ namespace PcSoftWare.Tests
 
                     window.Get<ComboBox>("baudrate_cmb").Text = "9600";
                     window.Get<ComboBox>("parity_cmb").SelectedIndex = 2;
+                    Assert.Equal(0, window.Get<ComboBox>("cmb_w_parity").SelectedIndex);
                     window.Click("serialConn_btn");
                     Assert.Equal("断 开", window.Text("serialConn_btn"));
                     Assert.True(window.Get<Button>("send_btn").Enabled);
