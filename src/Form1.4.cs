@@ -3,6 +3,7 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 using System.IO;
+using System.Text.RegularExpressions;
 
 
 namespace _PcSoftWare
@@ -19,8 +20,9 @@ namespace _PcSoftWare
             int Row1 = e.RowIndex1;
             int Row2 = e.RowIndex2;
 
-            // Sorting on column 1 leaves SortResult at its default.
-            if (ColumnIndex == 1)
+            // Both columns sort the same way; only a column past them would leave SortResult at its
+            // default.
+            if (ColumnIndex > 1)
             {
             }
             else
@@ -38,12 +40,12 @@ namespace _PcSoftWare
                     else if (Convert.ToInt32(dgv_w_holidayTable.Rows[Row1].Cells[0].Value == null ? "0" : dgv_w_holidayTable.Rows[Row1].Cells[0].Value.ToString()) == Convert.ToInt32(dgv_w_holidayTable.Rows[Row2].Cells[0].Value == null ? "0" : dgv_w_holidayTable.Rows[Row2].Cells[0].Value.ToString()))//行相等
                     {
                         // Ties on column 0 fall back to column 1. For example, ascending rows
-                        // (3,5) and (3,2) give 1, so (3,5) goes after (3,2).
+                        // (3,5) and (3,2) give 1, so (3,5) goes after (3,2); equal rows give 0.
                         if (Convert.ToInt32(dgv_w_holidayTable.Rows[Row1].Cells[1].Value == null ? "0" : dgv_w_holidayTable.Rows[Row1].Cells[1].Value.ToString()) > Convert.ToInt32(dgv_w_holidayTable.Rows[Row2].Cells[1].Value == null ? "0" : dgv_w_holidayTable.Rows[Row2].Cells[1].Value.ToString()))
                         {
                             e.SortResult = 1;
                         }
-                        else
+                        else if (Convert.ToInt32(dgv_w_holidayTable.Rows[Row1].Cells[1].Value == null ? "0" : dgv_w_holidayTable.Rows[Row1].Cells[1].Value.ToString()) < Convert.ToInt32(dgv_w_holidayTable.Rows[Row2].Cells[1].Value == null ? "0" : dgv_w_holidayTable.Rows[Row2].Cells[1].Value.ToString()))
                         {
                             e.SortResult = -1;
                         }
@@ -67,7 +69,7 @@ namespace _PcSoftWare
                         {
                             e.SortResult = -1;
                         }
-                        else
+                        else if (Convert.ToInt32(dgv_w_holidayTable.Rows[Row1].Cells[1].Value == null ? "0" : dgv_w_holidayTable.Rows[Row1].Cells[1].Value.ToString()) < Convert.ToInt32(dgv_w_holidayTable.Rows[Row2].Cells[1].Value == null ? "0" : dgv_w_holidayTable.Rows[Row2].Cells[1].Value.ToString()))
                         {
                             e.SortResult = 1;
                         }
@@ -94,7 +96,7 @@ namespace _PcSoftWare
         public static void OutputExcel(DataGridView Dgv)
         {
             SaveFileDialog saveFileDialogt = new SaveFileDialog();
-            saveFileDialogt.Filter = "Execl files (*.xlsx)|*.xlsx";
+            saveFileDialogt.Filter = "Execl files (*.xls)|*.xls";
             saveFileDialogt.FilterIndex = 0;
             saveFileDialogt.RestoreDirectory = true;
             saveFileDialogt.Title = "导出Excel文件";
@@ -133,6 +135,7 @@ namespace _PcSoftWare
                 }
                 swt.Close();
                 myStreamt.Close();
+                MessageBox.Show("数据导出成功");
             }
             catch (Exception exp)
             {
@@ -142,8 +145,6 @@ namespace _PcSoftWare
             {
                 swt.Close();
                 myStreamt.Close();
-                // This message is in the finally block, so it is shown even after an exception.
-                MessageBox.Show("数据导出成功");
             }
         }
         /// <summary>
@@ -164,7 +165,7 @@ namespace _PcSoftWare
             if (dlg.ShowDialog() == DialogResult.OK)//点击保存
             {
                 Stream myStream = dlg.OpenFile();//打开或新建一个文件
-                // Writes with the system's default ANSI encoding. The loader reads files as UTF-8.
+                // Writes with the system's default ANSI encoding, which the loader reads too.
                 StreamWriter sw = new StreamWriter(myStream, System.Text.Encoding.GetEncoding(0));//以此编码格式写入
                 string strRow = "";//每一行
 
@@ -252,7 +253,7 @@ namespace _PcSoftWare
                 MessageBox.Show("The default path does not have the appropriate file. Please load it manually");
                 return;
             }
-            StreamReader StReader = new StreamReader(localPath, System.Text.Encoding.UTF8);
+            StreamReader StReader = new StreamReader(localPath, System.Text.Encoding.GetEncoding(0));
             try
             {
                 //清空之前的数据
@@ -272,13 +273,13 @@ namespace _PcSoftWare
                 // Starts at 1 to skip the header line written by the export.
                 for (UCt = 1; UCt < StrCt; UCt++)
                 {
-                    aDetailStrings = aPartStrings[UCt].Split(',');
+                    aDetailStrings = Regex.Split(aPartStrings[UCt], ",(?=(?:[^\"]*\"[^\"]*\")*[^\"]*$)");//引号内的逗号不分列
                     // Blank lines, including the empty piece after a final newline, have fewer
                     // than two fields and are skipped.
                     if (aDetailStrings.Length < 2) continue;
                     int nIndex = dgv_w_holidayTable.Rows.Add();
-                    this.dgv_w_holidayTable.Rows[nIndex].Cells[0].Value = aDetailStrings[0].Trim();
-                    this.dgv_w_holidayTable.Rows[nIndex].Cells[1].Value = aDetailStrings[1].Trim();
+                    this.dgv_w_holidayTable.Rows[nIndex].Cells[0].Value = aDetailStrings[0].Trim().Trim('"');
+                    this.dgv_w_holidayTable.Rows[nIndex].Cells[1].Value = aDetailStrings[1].Trim().Trim('"');
                 }
             }
             finally
@@ -305,7 +306,7 @@ namespace _PcSoftWare
             {
                 // HDR=Yes makes the first sheet row the column names. IMEX=1 reads mixed-type
                 // columns as text.
-                connectionString = string.Format("Provider=Microsoft.ACE.OLEDB.12.0;Data Source={0};Extended Properties='Excel 8.0;HDR=Yes;IMEX=1;'", path);
+                connectionString = string.Format("Provider=Microsoft.ACE.OLEDB.12.0;Data Source={0};Extended Properties='Excel 12.0;HDR=Yes;IMEX=1;'", path);
             }
             using (System.Data.OleDb.OleDbConnection oleDbCon = new System.Data.OleDb.OleDbConnection(connectionString))
             {
