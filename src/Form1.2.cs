@@ -1307,8 +1307,9 @@ namespace _PcSoftWare
                 {
                     // Any exception while decoding, such as a short frame, a bad digit or an
                     // out-of-range table index, ends the whole batch. The timeout is stopped, both
-                    // queues are cleared and sending is enabled again. The error itself is not
-                    // reported.
+                    // queues are cleared and sending is enabled again. The error is reported as
+                    // bad data.
+                    result_rtx.AppendText(S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "接收到数据错误，请重试！", cmb_Lnaguage.SelectedIndex) + "\r\n");
                     timeEnable = false;
                     timeCount = 0;
                     OperationIndex = 0;
@@ -1524,6 +1525,7 @@ namespace _PcSoftWare
                 }
                 catch
                 {
+                    result_rtx.AppendText(S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "接收到数据错误，请重试！", cmb_Lnaguage.SelectedIndex) + "\r\n");
                     timeEnable = false;
                     timeCount = 0;
                     OperationIndex = 0;

@@ -2522,10 +2522,10 @@ namespace _PcSoftWare {
 									operationCommand.Func = 0x10;
 									operationCommand.RegisterAddress = "1000";
 									operationCommand.RegisterLength = "0003";
-									// The serial text is used as the hex payload as typed, not
+									// The trimmed serial text is used as the hex payload, not
 									// parsed. "001122334455" fills three registers as 0011, 2233,
 									// 4455.
-									operationCommand.writeValue = txt_w_SerialNumber.Text;
+									operationCommand.writeValue = txt_w_SerialNumber.Text.Trim();
 									OperationCommandListModbus.Add(operationCommand);
 								}
 
