@@ -1309,7 +1309,7 @@ namespace _PcSoftWare
                     // out-of-range table index, ends the whole batch. The timeout is stopped, both
                     // queues are cleared and sending is enabled again. The error is reported as
                     // bad data.
-                    result_rtx.AppendText(S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "接收到数据错误，请重试！", cmb_Lnaguage.SelectedIndex) + "\r\n");
+                    result_rtx.AppendText(Translate("接收到数据错误，请重试！") + "\r\n");
                     timeEnable = false;
                     timeCount = 0;
                     OperationIndex = 0;
@@ -1525,7 +1525,7 @@ namespace _PcSoftWare
                 }
                 catch
                 {
-                    result_rtx.AppendText(S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "接收到数据错误，请重试！", cmb_Lnaguage.SelectedIndex) + "\r\n");
+                    result_rtx.AppendText(Translate("接收到数据错误，请重试！") + "\r\n");
                     timeEnable = false;
                     timeCount = 0;
                     OperationIndex = 0;
