@@ -26,7 +26,7 @@ namespace _PcSoftWare
             this.meterIP_lbl = new global::System.Windows.Forms.Label();
             this.meterPort_lbl = new global::System.Windows.Forms.Label();
             this.tabControl1 = new global::System.Windows.Forms.TabControl();
-            this.tytyu = new global::System.Windows.Forms.TabPage();
+            this.result_tp = new global::System.Windows.Forms.TabPage();
             this.result_rtx = new global::System.Windows.Forms.RichTextBox();
             this.serial_tp = new global::System.Windows.Forms.TabPage();
             this.parity_cmb = new global::System.Windows.Forms.ComboBox();
@@ -311,7 +311,7 @@ namespace _PcSoftWare
             this.socket_tp.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.meterPort_nud)).BeginInit();
             this.tabControl1.SuspendLayout();
-            this.tytyu.SuspendLayout();
+            this.result_tp.SuspendLayout();
             this.serial_tp.SuspendLayout();
             this.comm_tab.SuspendLayout();
             this.tpg_Encryption.SuspendLayout();
@@ -423,7 +423,7 @@ namespace _PcSoftWare
             // 
             // tabControl1
             // 
-            this.tabControl1.Controls.Add(this.tytyu);
+            this.tabControl1.Controls.Add(this.result_tp);
             this.tabControl1.Controls.Add(this.tabPage2);
             this.tabControl1.Location = new global::System.Drawing.Point(960, 28);
             this.tabControl1.Name = "tabControl1";
@@ -431,16 +431,16 @@ namespace _PcSoftWare
             this.tabControl1.Size = new global::System.Drawing.Size(294, 723);
             this.tabControl1.TabIndex = 152;
             // 
-            // tytyu
+            // result_tp
             // 
-            this.tytyu.Controls.Add(this.result_rtx);
-            this.tytyu.Location = new global::System.Drawing.Point(4, 22);
-            this.tytyu.Name = "tytyu";
-            this.tytyu.Padding = new global::System.Windows.Forms.Padding(3);
-            this.tytyu.Size = new global::System.Drawing.Size(286, 697);
-            this.tytyu.TabIndex = 0;
-            this.tytyu.Text = "结果";
-            this.tytyu.UseVisualStyleBackColor = true;
+            this.result_tp.Controls.Add(this.result_rtx);
+            this.result_tp.Location = new global::System.Drawing.Point(4, 22);
+            this.result_tp.Name = "result_tp";
+            this.result_tp.Padding = new global::System.Windows.Forms.Padding(3);
+            this.result_tp.Size = new global::System.Drawing.Size(286, 697);
+            this.result_tp.TabIndex = 0;
+            this.result_tp.Text = "结果";
+            this.result_tp.UseVisualStyleBackColor = true;
             // 
             // result_rtx
             // 
@@ -3616,7 +3616,7 @@ namespace _PcSoftWare
             this.socket_tp.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.meterPort_nud)).EndInit();
             this.tabControl1.ResumeLayout(false);
-            this.tytyu.ResumeLayout(false);
+            this.result_tp.ResumeLayout(false);
             this.serial_tp.ResumeLayout(false);
             this.serial_tp.PerformLayout();
             this.comm_tab.ResumeLayout(false);
@@ -3673,7 +3673,7 @@ namespace _PcSoftWare
         private global::System.Windows.Forms.Label meterIP_lbl;
         private global::System.Windows.Forms.Label meterPort_lbl;
         private global::System.Windows.Forms.TabControl tabControl1;
-        private global::System.Windows.Forms.TabPage tytyu;
+        private global::System.Windows.Forms.TabPage result_tp;
         private global::System.Windows.Forms.RichTextBox result_rtx;
         private global::System.Windows.Forms.TabPage serial_tp;
         private global::System.Windows.Forms.ComboBox parity_cmb;

@@ -351,7 +351,7 @@ namespace _PcSoftWare
             this.chk_w_cd4.Text = S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "反向无功最大需量", this.cmb_Lnaguage.SelectedIndex);
             this.chk_w_pulseTerminal.Text = S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "脉冲端子", this.cmb_Lnaguage.SelectedIndex);
             this.lbl_Language.Text = S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "语言：", this.cmb_Lnaguage.SelectedIndex);
-            this.tytyu.Text = S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "结果", this.cmb_Lnaguage.SelectedIndex);
+            this.result_tp.Text = S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "结果", this.cmb_Lnaguage.SelectedIndex);
             this.tabPage2.Text = S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "报文", this.cmb_Lnaguage.SelectedIndex);
             this.send_btn.Text = S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "发送命令", this.cmb_Lnaguage.SelectedIndex);
             this.clearData_btn.Text = S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "清除显示", this.cmb_Lnaguage.SelectedIndex);
