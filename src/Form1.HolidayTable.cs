@@ -243,7 +243,7 @@ namespace _PcSoftWare
             // The grid is cleared as soon as a file is chosen, before the existence check, so an
             // error still leaves it empty.
             dgv_w_holidayTable.Rows.Clear();
-            String localPath = ofd.FileName.ToString();
+            String localPath = ofd.FileName;
             if (File.Exists(localPath))
             {
 

@@ -218,8 +218,7 @@ namespace _PcSoftWare
             this.chk_r_T1totalActivePower.Text = S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "T1有功总电量", this.cmb_Lnaguage.SelectedIndex);
             this.chk_r_T2totalActivePower.Text = S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "T2有功总电量", this.cmb_Lnaguage.SelectedIndex);
             this.chk_r_T3totalActivePower.Text = S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "T3有功总电量", this.cmb_Lnaguage.SelectedIndex);
-            // The doubled semicolon is an empty statement and has no effect.
-            this.chk_r_T4totalActivePower.Text = S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "T4有功总电量", this.cmb_Lnaguage.SelectedIndex); ;
+            this.chk_r_T4totalActivePower.Text = S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "T4有功总电量", this.cmb_Lnaguage.SelectedIndex);
             this.chk_r_positiveTotalReactivePower.Text = S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "正向无功总电量", this.cmb_Lnaguage.SelectedIndex);
             this.chk_r_T1positiveTotalReactivePower.Text = S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "T1正向无功总电量", this.cmb_Lnaguage.SelectedIndex);
             this.chk_r_T2positiveTotalReactivePower.Text = S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "T2正向无功总电量", this.cmb_Lnaguage.SelectedIndex);
